@@ -1,0 +1,12 @@
+using System.Runtime.InteropServices;
+using System.Security;
+
+namespace Interop.AgentObjects {
+  /// <summary>
+  /// The request arrives as an IDispatch object, so its members are reached only through late
+  /// binding.
+  /// </summary>
+  [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+  [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+  public delegate void _AgentEvents_RequestCompleteEventHandler([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Request);
+}

@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+using System.Security;
+
+namespace Interop.AgentObjects {
+  /// <summary>
+  /// Takes no arguments, so handlers get no detail about the restart.
+  /// </summary>
+  [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+  [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+  public delegate void _AgentEvents_RestartEventHandler();
+}

@@ -7,6 +7,5 @@ namespace Interop.AgentObjects {
   /// range cannot be carried.
   /// </summary>
   [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-  [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
   public delegate void _AgentEvents_MoveEventHandler([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string CharacterID, [System.Runtime.InteropServices.In] short x, [System.Runtime.InteropServices.In] short y, [System.Runtime.InteropServices.In] short Cause);
 }

@@ -7,6 +7,5 @@ namespace Interop.AgentObjects {
   /// binding.
   /// </summary>
   [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-  [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
   public delegate void _AgentEvents_RequestCompleteEventHandler([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Request);
 }

@@ -6,6 +6,5 @@ namespace Interop.AgentObjects {
   /// Takes no arguments, so handlers get no detail about the restart.
   /// </summary>
   [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-  [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
   public delegate void _AgentEvents_RestartEventHandler();
 }

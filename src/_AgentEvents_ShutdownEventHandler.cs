@@ -6,6 +6,5 @@ namespace Interop.AgentObjects {
   /// Takes no arguments; handlers learn only that shutdown happened, nothing more.
   /// </summary>
   [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-  [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
   public delegate void _AgentEvents_ShutdownEventHandler();
 }
